@@ -27,4 +27,19 @@ namespace ClientApp.ServiceReferenceObject {
             "ary/ILibrary/GetIntDataResponse")]
         System.Threading.Tasks.Task<string> GetIntDataAsync(int value);
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class LibraryClient : System.ServiceModel.ClientBase<ClientApp.ServiceReferenceObject.ILibrary> {
+        
+        public LibraryClient() {
+        }
+        
+        public string GetStringData(string value) {
+            return base.Channel.GetStringData(value);
+        }
+        
+        public string GetIntData(int value) {
+            return base.Channel.GetIntData(value);
+        }
+    }
 }

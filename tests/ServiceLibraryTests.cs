@@ -1,0 +1,36 @@
+namespace Tests
+{
+    using System.ServiceModel;
+    using Alnofen.WCFSamples.MessageExchangePatterns.Example;
+    using Alnofen.WCFSamples.MessageExchangePatterns.ServiceLibrary;
+    using Xunit;
+
+    public class ServiceLibraryTests : ICallbackContract
+    {
+        int callbacks;
+
+        void ICallbackContract.CallBackFunction()
+        {
+            callbacks++;
+        }
+
+        [Fact]
+        public void UpdateDataReturnsOnlyAfterTheClientCallbackRan()
+        {
+            var address = "net.tcp://localhost:8737/ServiceLibraryTests";
+            var host = Program.Open(address);
+            var client = new DuplexChannelFactory<ILibrary>(this, new NetTcpBinding(), address).CreateChannel();
+            try
+            {
+                Assert.Equal("You entered: some text", client.GetDetailedData("some text"));
+                client.UpdateData("some text");
+                Assert.Equal(1, callbacks);
+            }
+            finally
+            {
+                ((ICommunicationObject)client).Abort();
+                host.Close();
+            }
+        }
+    }
+}
