@@ -17,7 +17,8 @@ namespace Alnofen.WCFSamples.MessageExchangePatterns.Example
         public static ServiceHost Open(string address)
         {
             var host = new ServiceHost(typeof(Implementation));
-            host.AddServiceEndpoint(typeof(ILibrary), new NetTcpBinding(), address);
+            // Mono listens on every interface for "localhost"; the loopback address keeps it on this machine.
+            host.AddServiceEndpoint(typeof(ILibrary), new NetTcpBinding(), address, new Uri(address.Replace("localhost", "127.0.0.1")));
             host.Open();
             return host;
         }

@@ -30,8 +30,9 @@ namespace PrincipalService
         public static ServiceHost Open()
         {
             var host = new ServiceHost(typeof(Program));
-            host.AddServiceEndpoint(typeof(ILibrary), new NetTcpBinding(),
-                "net.tcp://localhost:8735/SampleOwner/WCFSamples/Security/Principal/ServiceLibrary");
+            var address = "net.tcp://localhost:8735/SampleOwner/WCFSamples/Security/Principal/ServiceLibrary";
+            // Mono listens on every interface for "localhost"; the loopback address keeps it on this machine.
+            host.AddServiceEndpoint(typeof(ILibrary), new NetTcpBinding(), address, new Uri(address.Replace("localhost", "127.0.0.1")));
             host.Open();
             return host;
         }
