@@ -1,3 +1,6 @@
+// Mono reads the config file unsafely from parallel threads, so the test classes run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Tests
 {
     using System.ServiceModel;
